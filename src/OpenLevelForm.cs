@@ -34,7 +34,7 @@ namespace LightEditor
 
             foreach (DirectoryInfo di in dirInfo)
             {
-                myLevelComboBox.Items.Add(di.ToString());
+                myLevelComboBox.Items.Add(di.Name);
             }
 
             // Preselect the first level so OK returns it without a pick.
