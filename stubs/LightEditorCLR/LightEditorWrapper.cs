@@ -278,40 +278,39 @@ namespace LightEditorCLR
             return "camera at (" + Format(myCameraPos) + ") yaw " + Format(myYaw) + " pitch " + Format(myPitch);
         }
 
-        public void Zoom(float aAmount)
+        /// <summary>
+        /// Moves or turns the camera by a step; a zero step changes nothing.
+        /// </summary>
+        private void ChangeCamera(string aCall, float aAmount, Action aChange)
         {
             lock (myLock)
             {
-                myCameraPos = Add(myCameraPos, Forward(), aAmount);
-                Log("Zoom " + Format(aAmount), Camera());
+                if (aAmount != 0)
+                {
+                    aChange();
+                    Log(aCall + " " + Format(aAmount), Camera());
+                }
             }
+        }
+
+        public void Zoom(float aAmount)
+        {
+            ChangeCamera("Zoom", aAmount, () => myCameraPos = Add(myCameraPos, Forward(), aAmount));
         }
 
         public void Strafe(float aAmount)
         {
-            lock (myLock)
-            {
-                myCameraPos = Add(myCameraPos, Right(), aAmount);
-                Log("Strafe " + Format(aAmount), Camera());
-            }
+            ChangeCamera("Strafe", aAmount, () => myCameraPos = Add(myCameraPos, Right(), aAmount));
         }
 
         public void PitchCamera(float aAngle)
         {
-            lock (myLock)
-            {
-                myPitch = Math.Max(-MAX_PITCH, Math.Min(MAX_PITCH, myPitch + aAngle));
-                Log("PitchCamera " + Format(aAngle), Camera());
-            }
+            ChangeCamera("PitchCamera", aAngle, () => myPitch = Math.Max(-MAX_PITCH, Math.Min(MAX_PITCH, myPitch + aAngle)));
         }
 
         public void YawCamera(float aAngle)
         {
-            lock (myLock)
-            {
-                myYaw += aAngle;
-                Log("YawCamera " + Format(aAngle), Camera());
-            }
+            ChangeCamera("YawCamera", aAngle, () => myYaw += aAngle);
         }
         #endregion
 
@@ -451,6 +450,22 @@ namespace LightEditorCLR
         }
 
         /// <summary>
+        /// Fills the caller's struct from the selected object when it is of the given kind.
+        /// </summary>
+        private bool TryGetSelected(string aKind, Action<SceneObject> aFill)
+        {
+            lock (myLock)
+            {
+                if (!IsSelected(aKind))
+                {
+                    return false;
+                }
+                aFill(mySelected);
+                return true;
+            }
+        }
+
+        /// <summary>
         /// Applies a change to the selected object when it is of the given kind.
         /// </summary>
         private void ChangeSelected(string aKind, string aCall, Action<SceneObject> aChange)
@@ -504,13 +519,14 @@ namespace LightEditorCLR
         }
 
         /// <summary>
-        /// Turns the selected spot light's or decal's direction by a pitch and a yaw step.
+        /// Turns the selected spot light's or decal's direction by a pitch and a yaw step; a zero
+        /// step changes nothing.
         /// </summary>
         private void TurnSelected(string aCall, float aPitch, float aYaw)
         {
             lock (myLock)
             {
-                if (IsSelected(SPOT_LIGHT) || IsSelected(DECAL))
+                if ((IsSelected(SPOT_LIGHT) || IsSelected(DECAL)) && (aPitch != 0 || aYaw != 0))
                 {
                     float[] direction = mySelected.direction;
                     double length = Math.Sqrt(Dot(direction, direction));
@@ -537,17 +553,12 @@ namespace LightEditorCLR
         #region Point Lights
         public bool TryGetCurrentPointLight(PointLightStruct aLight)
         {
-            lock (myLock)
+            return TryGetSelected(POINT_LIGHT, o =>
             {
-                if (!IsSelected(POINT_LIGHT))
-                {
-                    return false;
-                }
-                mySelected.col.CopyTo(aLight.col, 0);
-                mySelected.pos.CopyTo(aLight.pos, 0);
-                aLight.falloff = mySelected.falloff;
-                return true;
-            }
+                o.col.CopyTo(aLight.col, 0);
+                o.pos.CopyTo(aLight.pos, 0);
+                aLight.falloff = o.falloff;
+            });
         }
 
         public void ChangeColorPointLight(float aRed, float aGreen, float aBlue)
@@ -575,19 +586,14 @@ namespace LightEditorCLR
         #region Spot Lights
         public bool TryGetCurrentSpotLight(SpotLightStruct aLight)
         {
-            lock (myLock)
+            return TryGetSelected(SPOT_LIGHT, o =>
             {
-                if (!IsSelected(SPOT_LIGHT))
-                {
-                    return false;
-                }
-                mySelected.col.CopyTo(aLight.col, 0);
-                mySelected.pos.CopyTo(aLight.pos, 0);
-                mySelected.direction.CopyTo(aLight.direction, 0);
-                mySelected.angles.CopyTo(aLight.angles, 0);
-                aLight.falloff = mySelected.falloff;
-                return true;
-            }
+                o.col.CopyTo(aLight.col, 0);
+                o.pos.CopyTo(aLight.pos, 0);
+                o.direction.CopyTo(aLight.direction, 0);
+                o.angles.CopyTo(aLight.angles, 0);
+                aLight.falloff = o.falloff;
+            });
         }
 
         public void ChangeColorSpotLight(float aRed, float aGreen, float aBlue)
@@ -621,20 +627,15 @@ namespace LightEditorCLR
         #region Decals
         public bool TryGetCurrentDecal(DecalStruct aDecal)
         {
-            lock (myLock)
+            return TryGetSelected(DECAL, o =>
             {
-                if (!IsSelected(DECAL))
-                {
-                    return false;
-                }
-                mySelected.col.CopyTo(aDecal.col, 0);
-                mySelected.pos.CopyTo(aDecal.pos, 0);
-                mySelected.direction.CopyTo(aDecal.direction, 0);
-                aDecal.size = mySelected.size;
-                aDecal.depth = mySelected.depth;
-                aDecal.decalID = mySelected.decalID;
-                return true;
-            }
+                o.col.CopyTo(aDecal.col, 0);
+                o.pos.CopyTo(aDecal.pos, 0);
+                o.direction.CopyTo(aDecal.direction, 0);
+                aDecal.size = o.size;
+                aDecal.depth = o.depth;
+                aDecal.decalID = o.decalID;
+            });
         }
 
         public void GetCurrentDecalTypes(DecalTypeStruct aTypes)

@@ -34,7 +34,7 @@ namespace LightEditor.Tests
                 editor.WaitForLog("SetIsLightMode 0 -> editing lights");
                 Assert.Equal(new[] { "pointLightToolStripMenuItem", "spotLightToolStripMenuItem" }, EnabledAddItems(editor));
                 // Only the newly checked button sends its mode.
-                Assert.Single(editor.Log.Split('\n').Where(line => line.StartsWith("SetIsLightMode")));
+                Assert.Single(editor.Log.Split('\n'), line => line.StartsWith("SetIsLightMode"));
             });
         }
 
