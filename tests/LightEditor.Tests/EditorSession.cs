@@ -14,9 +14,9 @@ using Xunit;
 namespace LightEditor.Tests
 {
     /// <summary>
-    /// Starts the editor as Program does, on a thread of its own, from the bin/Debug folder of a
-    /// fresh copy of the repository's data, and drives it through its own controls and events. The
-    /// engine stand-in's log lines are read from standard output.
+    /// Starts the editor as Program does, from the bin/Debug folder of a fresh copy of the
+    /// repository's data, and drives it through its own controls and events. The engine
+    /// stand-in's log lines are read from standard output.
     /// </summary>
     public class EditorSession
     {
@@ -37,45 +37,43 @@ namespace LightEditor.Tests
 
         /// <summary>
         /// Runs the body against a started editor, with FPS.exe beside data/ when asked; closes
-        /// the forms that it left open. Every session runs on the same thread,
-        /// as the program's forms do, since Mono's Windows Forms hands posted work to the first
-        /// thread that made a control.
+        /// the forms that it left open. Every session runs on the same thread, as the program's
+        /// forms do, since Mono's Windows Forms hands posted work to the first thread that made a
+        /// control.
         /// </summary>
         public static void Run(Action<EditorSession> aBody, bool aWithGame = false)
         {
             Exception failure = null;
-            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            ourWork.Add(() =>
             {
-                ourWork.Add(() =>
+                EditorSession session = new EditorSession();
+                TextWriter output = Console.Out;
+                string directory = Directory.GetCurrentDirectory();
+                try
                 {
-                    EditorSession session = new EditorSession();
-                    TextWriter output = Console.Out;
-                    string directory = Directory.GetCurrentDirectory();
-                    try
+                    session.Start(aWithGame);
+                    aBody(session);
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+                finally
+                {
+                    session.myTimers.ForEach(timer => timer.Dispose());
+                    // The forms that the body left open, the main one among them.
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                     {
-                        session.Start(aWithGame);
-                        aBody(session);
+                        form.Close();
                     }
-                    catch (Exception e)
-                    {
-                        failure = e;
-                    }
-                    finally
-                    {
-                        session.myTimers.ForEach(timer => timer.Dispose());
-                        // The forms that the body left open, the main one among them.
-                        foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                        {
-                            form.Close();
-                        }
-                        Console.SetOut(output);
-                        Directory.SetCurrentDirectory(directory);
-                        Directory.Delete(session.Root, true);
-                        done.Set();
-                    }
-                });
-                done.Wait();
-            }
+                    Console.SetOut(output);
+                    Directory.SetCurrentDirectory(directory);
+                    Directory.Delete(session.Root, true);
+                    done.Set();
+                }
+            });
+            Assert.True(done.Wait(TimeSpan.FromMinutes(1)), "the editor session did not end");
             if (failure != null)
             {
                 throw new Exception("The editor session failed", failure);
@@ -120,7 +118,7 @@ namespace LightEditor.Tests
 
             Main = new LightEditorMain();
             Main.Show();
-            Pump(() => Panel.BackgroundImage != null);
+            Pump();
         }
 
         #region Access

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -21,8 +22,10 @@ namespace LightEditor.Tests
                 Assert.NotNull(EditorSession.Engine);
                 Assert.True(editor.Get<RadioButton>("myLightModeRadioButton").Checked);
                 Assert.True(editor.Get<Thread>("myEditorThread").IsAlive);
-                // Only the editor thread's Render draws a frame into the panel.
-                Assert.Equal(panel.Width, panel.BackgroundImage.Width);
+                // The panel's frame is cleared only when the editor thread's Render draws it.
+                Bitmap frame = (Bitmap)panel.BackgroundImage;
+                Assert.Equal(panel.Width, frame.Width);
+                Assert.True(EditorSession.Pump(() => frame.GetPixel(0, 0).ToArgb() == Color.FromArgb(32, 32, 32).ToArgb()));
             });
         }
 
