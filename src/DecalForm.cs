@@ -160,7 +160,11 @@ namespace LightEditor
 
 		private void myDecalTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			LightEditorWrapper.GetInstance().ChangeDecalType(myDecalTypeComboBox.SelectedItem.ToString());
+			// A cleared selection has no type to apply.
+			if (myDecalTypeComboBox.SelectedItem != null)
+			{
+				LightEditorWrapper.GetInstance().ChangeDecalType(myDecalTypeComboBox.SelectedItem.ToString());
+			}
 		}
 
 		private void myDepthBox_ValueChanged(object sender, EventArgs e)

@@ -126,9 +126,9 @@ namespace LightEditor
             if (!LightEditorWrapper.Create(myEditorWindow.Handle.ToInt64(), myEditorWindow.Width, myEditorWindow.Height))
             {
                 MessageBox.Show("Couldn't initialize LightEditorWrapper", "ERROR");
-                // Close during Load still lets the code below run, so the movement arrays and the
-                // editor thread are set up even when creation failed.
+                // Nothing below runs once creation failed, so the editor thread is never started.
                 this.Close();
+                return;
             }
             // Movement variables
             myPrevMouseX = 0;
@@ -522,7 +522,8 @@ namespace LightEditor
             // Blocks the UI thread until the editor thread leaves its loop, so the wrapper is
             // never shut down while Update, Render or a bake is still running on that thread. If a
             // bake is in progress, closing waits for the bake to finish.
-            while (!ourThreadDoneFlag)
+            // There is no thread to wait for when Load stopped before starting it.
+            while (myEditorThread != null && !ourThreadDoneFlag)
             {   // Buffer for thread to close
                 Thread.Sleep(1);
             }
@@ -550,8 +551,12 @@ namespace LightEditor
             // The form is disabled during the save so no input reaches the wrapper while it writes
             // lights and decals.
             this.Enabled = false;
-            LightEditorWrapper.GetInstance().SaveLights(myCurrentLevel);
-            LightEditorWrapper.GetInstance().SaveDecals(myCurrentLevel);
+            // Nothing is saved when no level is open.
+            if (myCurrentLevel != "NULL")
+            {
+                LightEditorWrapper.GetInstance().SaveLights(myCurrentLevel);
+                LightEditorWrapper.GetInstance().SaveDecals(myCurrentLevel);
+            }
             this.Enabled = true;
         }
         /// <summary>
@@ -574,7 +579,7 @@ namespace LightEditor
             }
             catch
             {   // Notify
-                MessageBox.Show("Exe not available", "ERROR", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Hand);
+                MessageBox.Show("Exe not available", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             this.Enabled = true;
         }

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using LightEditorCLR;
 using Xunit;
@@ -154,6 +155,23 @@ namespace LightEditor.Tests
                 Assert.True(EditorSession.Engine.TryGetCurrentDecal(decal));
                 Assert.Equal("scorch", decal.decalID);
                 Assert.Equal(3f, decal.size);
+            });
+        }
+
+        [Fact]
+        public void DecalForm_OpenedOnADecalOfATypeNotListed_ShowsNoType()
+        {
+            EditorSession.Run(editor =>
+            {
+                // The level's decal stands where an added object shows, in front of the camera.
+                File.WriteAllText(Path.Combine(editor.Root, "data", "XML", "levels", "Sample", "decals.xml"),
+                    "<decals><decal pos=\"0 2 -5\" col=\"1 1 1 1\" direction=\"0 0 1\" size=\"1\" depth=\"1\" type=\"footprint\" /></decals>");
+                editor.OpenLevel("Sample");
+                editor.Get<RadioButton>("myDecalModeRadioButton").PerformClick();
+                editor.KeyDown(Keys.ShiftKey | Keys.Shift);
+                EditorSession.Mouse(editor.Panel, "OnMouseUp", MouseButtons.Left, editor.CenterX, editor.CenterY);
+                DecalForm form = EditorSession.OpenForm<DecalForm>();
+                Assert.Equal(-1, EditorSession.Get<ComboBox>(form, "myDecalTypeComboBox").SelectedIndex);
             });
         }
     }
