@@ -11,7 +11,7 @@ namespace LightEditor.Tests
     /// </summary>
     public class LevelTests
     {
-        private static string LevelFile(EditorSession aEditor, string aFile)
+        internal static string LevelFile(EditorSession aEditor, string aFile)
         {
             return Path.Combine(aEditor.Root, "data", "XML", "levels", "Sample", aFile);
         }

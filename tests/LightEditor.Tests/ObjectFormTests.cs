@@ -164,7 +164,7 @@ namespace LightEditor.Tests
             EditorSession.Run(editor =>
             {
                 // The level's decal stands where an added object shows, in front of the camera.
-                File.WriteAllText(Path.Combine(editor.Root, "data", "XML", "levels", "Sample", "decals.xml"),
+                File.WriteAllText(LevelTests.LevelFile(editor, "decals.xml"),
                     "<decals><decal pos=\"0 2 -5\" col=\"1 1 1 1\" direction=\"0 0 1\" size=\"1\" depth=\"1\" type=\"footprint\" /></decals>");
                 editor.OpenLevel("Sample");
                 editor.Get<RadioButton>("myDecalModeRadioButton").PerformClick();
