@@ -753,9 +753,7 @@ namespace LightEditor
 
         private void myBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Relies on DEFAULT_RENDERING being the first enum member (value 0); reordering
-            // RenderModes would change when this loop ends.
-            while((int)myRenderMode != 0)
+            while(myRenderMode != RenderModes.DEFAULT_RENDERING)
             {
                 // ReportProgress posts to the UI thread, where ProgressChanged passes the value to
                 // the bake dialog.
