@@ -80,7 +80,7 @@ namespace LightEditor
                 // rendering; the background worker polls this mode and stops when it reads
                 // DEFAULT_RENDERING (value 0), so each bake case must reset the mode or the
                 // progress dialog never closes.
-                switch(myRenderMode)
+                switch(ourRenderMode)
                 {   // Default mode
                     case RenderModes.DEFAULT_RENDERING:
                         // Update game
@@ -96,12 +96,12 @@ namespace LightEditor
                         // the bake starts, not when the button was pressed.
                         LightEditorWrapper.GetInstance().BakeAmbient(myCurrentLevel, (int)myNumBounces.Value, mySaveDDSCheckBox.Checked);
                         // Go back to standard rendering
-                        myRenderMode = RenderModes.DEFAULT_RENDERING;
+                        ourRenderMode = RenderModes.DEFAULT_RENDERING;
                         break;
                     case RenderModes.BAKE_SPECULAR:
                         LightEditorWrapper.GetInstance().BakeSpecular(myCurrentLevel);
                         // Go to default rendering
-                        myRenderMode = RenderModes.DEFAULT_RENDERING;
+                        ourRenderMode = RenderModes.DEFAULT_RENDERING;
                         break;
                 }
                 
@@ -139,7 +139,7 @@ namespace LightEditor
 
             // GUI setup
             myLightModeRadioButton.Checked = true;
-            myRenderMode = RenderModes.DEFAULT_RENDERING;
+            ourRenderMode = RenderModes.DEFAULT_RENDERING;
             myMovement = new bool[(int)MovementTypes.NUM_MOVEMENT_TYPES];
             myLightMovement = new bool[(int)MovementTypes.NUM_MOVEMENT_TYPES];
 
@@ -735,12 +735,12 @@ namespace LightEditor
         /// Static and shared by the UI thread, the editor thread and the background worker thread;
         /// each bake button sets it and the editor thread clears it.
         /// </summary>
-        public static RenderModes myRenderMode;
+        public static RenderModes ourRenderMode;
         private void myBakeAmbientButton_Click(object sender, EventArgs e)
         {
             // The mode is set before the worker starts so that its loop does not see 0 and end at
             // once.
-            myRenderMode = RenderModes.BAKE_AMBIENT;
+            ourRenderMode = RenderModes.BAKE_AMBIENT;
             this.Enabled = false;
 
             myBakeForm = new BakeForm();
@@ -753,7 +753,7 @@ namespace LightEditor
 
         private void myBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            while(myRenderMode != RenderModes.DEFAULT_RENDERING)
+            while(ourRenderMode != RenderModes.DEFAULT_RENDERING)
             {
                 // ReportProgress posts to the UI thread, where ProgressChanged passes the value to
                 // the bake dialog.
@@ -795,7 +795,7 @@ namespace LightEditor
         
         private void myBakeSpecularButton_Click(object sender, EventArgs e)
         {
-            myRenderMode = RenderModes.BAKE_SPECULAR;
+            ourRenderMode = RenderModes.BAKE_SPECULAR;
             this.Enabled = false;
 
             myBakeForm = new BakeForm();

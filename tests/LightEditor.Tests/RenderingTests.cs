@@ -49,9 +49,9 @@ namespace LightEditor.Tests
             {
                 highest = progress.IsDisposed ? highest : System.Math.Max(highest, progress.Value);
                 return aEditor.Main.Enabled;
-            }), "highest " + highest + " mode " + LightEditorMain.myRenderMode + " log " + aEditor.Log);
+            }), "highest " + highest + " mode " + LightEditorMain.ourRenderMode + " log " + aEditor.Log);
             Assert.Null(EditorSession.OpenForm<BakeForm>());
-            Assert.Equal(LightEditorMain.RenderModes.DEFAULT_RENDERING, LightEditorMain.myRenderMode);
+            Assert.Equal(LightEditorMain.RenderModes.DEFAULT_RENDERING, LightEditorMain.ourRenderMode);
             return highest;
         }
 
