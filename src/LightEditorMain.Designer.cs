@@ -31,7 +31,7 @@ namespace LightEditor
             this.myEditorWindow = new System.Windows.Forms.Panel();
             this.myMenuStrip = new System.Windows.Forms.MenuStrip();
             this.myFileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.myOpenLevelMenuStrip = new System.Windows.Forms.ToolStripMenuItem();
+            this.myOpenLevelMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.myRunGameMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mySaveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -85,7 +85,7 @@ namespace LightEditor
             // myFileMenuItem
             // 
             this.myFileMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.myOpenLevelMenuStrip,
+            this.myOpenLevelMenuItem,
             this.myRunGameMenuItem,
             this.mySaveMenuItem,
             this.toolStripSeparator1,
@@ -94,13 +94,13 @@ namespace LightEditor
             this.myFileMenuItem.Size = new System.Drawing.Size(37, 20);
             this.myFileMenuItem.Text = "File";
             // 
-            // myOpenLevelMenuStrip
+            // myOpenLevelMenuItem
             // 
-            this.myOpenLevelMenuStrip.Name = "myOpenLevelMenuStrip";
-            this.myOpenLevelMenuStrip.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O)));
-            this.myOpenLevelMenuStrip.Size = new System.Drawing.Size(176, 22);
-            this.myOpenLevelMenuStrip.Text = "Open Level";
-            this.myOpenLevelMenuStrip.Click += new System.EventHandler(this.myOpenLevelMenuStrip_Click);
+            this.myOpenLevelMenuItem.Name = "myOpenLevelMenuItem";
+            this.myOpenLevelMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O)));
+            this.myOpenLevelMenuItem.Size = new System.Drawing.Size(176, 22);
+            this.myOpenLevelMenuItem.Text = "Open Level";
+            this.myOpenLevelMenuItem.Click += new System.EventHandler(this.myOpenLevelMenuItem_Click);
             // 
             // myRunGameMenuItem
             // 
@@ -371,7 +371,7 @@ namespace LightEditor
         private System.Windows.Forms.ToolStripMenuItem addToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pointLightToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem spotLightToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem myOpenLevelMenuStrip;
+        private System.Windows.Forms.ToolStripMenuItem myOpenLevelMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem pathToolStripMenuItem;
         private System.Windows.Forms.RadioButton myLightModeRadioButton;

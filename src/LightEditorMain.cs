@@ -618,7 +618,7 @@ namespace LightEditor
             OpenSpotLightForm();
         }
         
-        private void myOpenLevelMenuStrip_Click(object sender, EventArgs e)
+        private void myOpenLevelMenuItem_Click(object sender, EventArgs e)
         {
             OpenLevelForm form = new OpenLevelForm();
             form.ShowDialog();

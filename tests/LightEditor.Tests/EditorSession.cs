@@ -248,7 +248,7 @@ namespace LightEditor.Tests
                 levels.SelectedItem = aLevel;
                 Get<Button>(form, "myOKButton").PerformClick();
             });
-            Click("myOpenLevelMenuStrip");
+            Click("myOpenLevelMenuItem");
         }
         #endregion
 

@@ -27,7 +27,7 @@ namespace LightEditor.Tests
                     levels = EditorSession.Get<ComboBox>(form, "myLevelComboBox").Items.Cast<object>().ToArray();
                     EditorSession.Get<Button>(form, "myOKButton").PerformClick();
                 });
-                editor.Click("myOpenLevelMenuStrip");
+                editor.Click("myOpenLevelMenuItem");
                 Assert.Equal(new object[] { "Sample" }, levels);
                 editor.WaitForLog("ParseLevel Sample -> 1 point lights, 1 spot lights, 1 path nodes, 1 decals");
                 Assert.True(editor.Get<ToolStripMenuItem>("addToolStripMenuItem").Enabled);
@@ -42,7 +42,7 @@ namespace LightEditor.Tests
                 editor.OpenLevel("Sample");
                 editor.ClearLog();
                 editor.WhenShown<OpenLevelForm>(form => form.Close());
-                editor.Click("myOpenLevelMenuStrip");
+                editor.Click("myOpenLevelMenuItem");
                 Assert.DoesNotContain("ParseLevel", editor.Log);
                 editor.Click("mySaveMenuItem");
                 editor.WaitForLog("SaveLights Sample");
