@@ -84,7 +84,7 @@ namespace LightEditor
                 {   // Default mode
                     case RenderModes.DEFAULT_RENDERING:
                         // Update game
-                        LightEditorWrapper.GetInstance().Update((float)ourStopWatch.Elapsed.Milliseconds);
+                        LightEditorWrapper.GetInstance().Update(ourStopWatch.Elapsed.Milliseconds);
                         // Render frame
                         LightEditorWrapper.GetInstance().Render();
                         // Move selected object and/or camera
@@ -150,7 +150,7 @@ namespace LightEditor
             myCurrentLevel = "NULL";
             
             // XML Reading things
-            myNumberFormatInfo = new System.Globalization.CultureInfo("en-US", false).NumberFormat;
+            myNumberFormatInfo = new CultureInfo("en-US", false).NumberFormat;
             
 
             // Spawn rendering thread
