@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-
-
-using System.Xml.Serialization;
-
+using LightEditorCLR;
 
 namespace LightEditor
 {
@@ -61,7 +58,7 @@ namespace LightEditor
 
         private void ChangeColor()
         {
-            LightEditorCLR.LightEditorWrapper.GetInstance().ChangeColorSpotLight
+            LightEditorWrapper.GetInstance().ChangeColorSpotLight
                 ((float)myRBox.Value, (float)myGBox.Value, (float)myBBox.Value);
         }
 
@@ -72,10 +69,10 @@ namespace LightEditor
             outer_value = (float)myOuterBox.Value;
 
             // inner range
-            inner_value = (float)Math.Min(1.0f, inner_value);
+            inner_value = Math.Min(1.0f, inner_value);
 
             // outter range
-            outer_value = (float)Math.Max(0.1f, outer_value);
+            outer_value = Math.Max(0.1f, outer_value);
 
             // After clamping, inner is raised to at least outer, so inner >= outer always holds on
             // exit. Example: inner 0.3, outer 0.5 gives 0.5 and 0.5.
@@ -93,7 +90,7 @@ namespace LightEditor
             myInnerBox.Value = (decimal)inner_value;
             myOuterBox.Value = (decimal)outer_value;
 
-            LightEditorCLR.LightEditorWrapper.GetInstance().ChangeAnglesSpotLight(inner_value, outer_value);
+            LightEditorWrapper.GetInstance().ChangeAnglesSpotLight(inner_value, outer_value);
         }
 
         private void SpotLightForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -103,7 +100,7 @@ namespace LightEditor
 
         private void myRemoveButton_Click(object sender, EventArgs e)
         {
-            LightEditorCLR.LightEditorWrapper.GetInstance().RemoveSelectedSpotLight();
+            LightEditorWrapper.GetInstance().RemoveSelectedSpotLight();
             Close();
         }
 
@@ -114,7 +111,7 @@ namespace LightEditor
 
         private void myFalloffBox_ValueChanged(object sender, EventArgs e)
         {
-            LightEditorCLR.LightEditorWrapper.GetInstance().ChangeFalloffSpotLight((float)myFalloffBox.Value);
+            LightEditorWrapper.GetInstance().ChangeFalloffSpotLight((float)myFalloffBox.Value);
         }
 
         private void myRBox_ValueChanged(object sender, EventArgs e)
@@ -148,9 +145,9 @@ namespace LightEditor
             {
                 // Both axes are negated, so dragging down or right gives a negative pitch or yaw
                 // step.
-                LightEditorCLR.LightEditorWrapper.GetInstance().PitchSpotLight
+                LightEditorWrapper.GetInstance().PitchSpotLight
                     ((e.Y - myPrevMousePos.Y) * -ROTATION_FACTOR);
-                LightEditorCLR.LightEditorWrapper.GetInstance().YawSpotLight
+                LightEditorWrapper.GetInstance().YawSpotLight
                     ((e.X - myPrevMousePos.X) * -ROTATION_FACTOR);
             }
 
@@ -162,7 +159,7 @@ namespace LightEditor
 
         private void myCopy_Click(object sender, EventArgs e)
         {
-            LightEditorCLR.LightEditorWrapper.GetInstance().CopySpotLight();
+            LightEditorWrapper.GetInstance().CopySpotLight();
             Close();
         }
     }
