@@ -78,7 +78,7 @@ namespace LightEditor
 
                 // The bake cases run once on the editor thread and then fall back to default
                 // rendering; the background worker polls this mode and stops when it reads
-                // DEFAULT_RENDERING (value 0), so each bake case must reset the mode or the
+                // DEFAULT_RENDERING, so each bake case must reset the mode or the
                 // progress dialog never closes.
                 switch(ourRenderMode)
                 {   // Default mode
@@ -738,8 +738,8 @@ namespace LightEditor
         public static RenderModes ourRenderMode;
         private void myBakeAmbientButton_Click(object sender, EventArgs e)
         {
-            // The mode is set before the worker starts so that its loop does not see 0 and end at
-            // once.
+            // The mode is set before the worker starts so that its loop does not see
+            // DEFAULT_RENDERING and end at once.
             ourRenderMode = RenderModes.BAKE_AMBIENT;
             this.Enabled = false;
 
